@@ -1,0 +1,31 @@
+using System;
+using System.Windows.Forms;
+namespace NumberSystem
+{
+    public static class Octal_Dec_Hex_Bin_Converter
+    {
+        public static string DecimalToOctal(long OctalNumber)
+        {
+            long binNumber = 0, m = 1;
+            try
+            {
+                while (OctalNumber > 0)
+                {
+                    binNumber = binNumber + (OctalNumber % 10) * m;
+                    OctalNumber = OctalNumber / 10;
+                    m = m * 8;
+                }
+            }
+            catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
+            catch { }
+            return binNumber.ToString();
+        }
+        
+ 
+        public static string BaseToDec(string numBase, int number)
+        {
+            return BaseToDec(numBase, number);
+        }
+
+    }
+}
