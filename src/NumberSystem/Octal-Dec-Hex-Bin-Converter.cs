@@ -24,7 +24,14 @@ namespace NumberSystem
  
         public static string BaseToDec(string numBase, int number)
         {
-            return BaseToDec(numBase, number);
+            string result = string.Empty;
+            try
+            {
+                result = Convert.ToString(Convert.ToInt64(numBase, number));
+            }
+            catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
+            catch { }
+            return result;
         }
 
     }
