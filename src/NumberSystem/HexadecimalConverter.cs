@@ -48,7 +48,7 @@ namespace NumberSystem
 
             try
             {
-                Int64 stringvalue = Convert.ToInt64(textString);
+                Int64 stringvalue = Convert.ToInt64(textString, 16);
                 newString = Convert.ToString(stringvalue, 10);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }

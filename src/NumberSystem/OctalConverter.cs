@@ -43,7 +43,7 @@ namespace NumberSystem
 
             try
             {
-                hexString = Convert.ToInt64(octalString);
+                hexString = Convert.ToInt64(octalString.ToString(), 8);
             }
 
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }

@@ -49,7 +49,7 @@ namespace NumberSystem.Tests
             using (NumberSystem_Main window = new NumberSystem_Main())
             {
                 window.Show();
-                Assert.Equal(expected, Run(window, option, input));
+                CloseMessageBoxes(() => Assert.Equal(expected, Run(window, option, input)));
             }
         }
 
@@ -70,9 +70,12 @@ namespace NumberSystem.Tests
         [Fact]
         public void BaseToDecReadsEachBaseAndRejectsABadDigit()
         {
-            Assert.Equal("11", Octal_Dec_Hex_Bin_Converter.BaseToDec("1011", 2));
-            Assert.Equal("15", Octal_Dec_Hex_Bin_Converter.BaseToDec("17", 8));
-            Assert.Equal("255", Octal_Dec_Hex_Bin_Converter.BaseToDec("FF", 16));
+            CloseMessageBoxes(() =>
+            {
+                Assert.Equal("11", Octal_Dec_Hex_Bin_Converter.BaseToDec("1011", 2));
+                Assert.Equal("15", Octal_Dec_Hex_Bin_Converter.BaseToDec("17", 8));
+                Assert.Equal("255", Octal_Dec_Hex_Bin_Converter.BaseToDec("FF", 16));
+            });
             string result = null;
             Assert.Single(CloseMessageBoxes(() => result = Octal_Dec_Hex_Bin_Converter.BaseToDec("102", 2)));
             Assert.Equal("", result);
