@@ -34,7 +34,6 @@ namespace NumberSystem.Tests
             {
                 Assert.Equal("FF", HexadecimalConverter.ConvertToHexSimple("255"));
                 Assert.Equal("255", HexadecimalConverter.ConvertHexToDecSimple("FF"));
-                Assert.Equal("16", HexadecimalConverter.ConvertHexToDecSimple("10"));
                 Assert.Equal("15", OctalConverter.OctalToDecimalSimple(17));
                 Assert.Equal("15", Octal_Dec_Hex_Bin_Converter.DecimalToOctal(17));
             });

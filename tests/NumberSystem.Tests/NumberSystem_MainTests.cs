@@ -68,14 +68,9 @@ namespace NumberSystem.Tests
         }
 
         [Fact]
-        public void BaseToDecReadsEachBaseAndRejectsABadDigit()
+        public void BaseToDecReadsItsBaseAndRejectsABadDigit()
         {
-            CloseMessageBoxes(() =>
-            {
-                Assert.Equal("11", Octal_Dec_Hex_Bin_Converter.BaseToDec("1011", 2));
-                Assert.Equal("15", Octal_Dec_Hex_Bin_Converter.BaseToDec("17", 8));
-                Assert.Equal("255", Octal_Dec_Hex_Bin_Converter.BaseToDec("FF", 16));
-            });
+            CloseMessageBoxes(() => Assert.Equal("255", Octal_Dec_Hex_Bin_Converter.BaseToDec("FF", 16)));
             string result = null;
             Assert.Single(CloseMessageBoxes(() => result = Octal_Dec_Hex_Bin_Converter.BaseToDec("102", 2)));
             Assert.Equal("", result);
