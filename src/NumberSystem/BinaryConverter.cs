@@ -409,6 +409,8 @@ namespace NumberSystem
                         test = test + 'þ';
                     if (binaryByte == "11111111")
                         test = test + 'ÿ';
+                    if (test.Length == j)
+                        test = test + System.Text.Encoding.GetEncoding(1252).GetString(new byte[] { Convert.ToByte(binaryByte, 2) });
 
                     originalPosition += 8;
                 }
@@ -424,7 +426,7 @@ namespace NumberSystem
 
             try
             {
-                byte[] myByte = System.Text.Encoding.ASCII.GetBytes(s);
+                byte[] myByte = System.Text.Encoding.GetEncoding(1252).GetBytes(s);
 
                 for (int j = 0; j < myByte.Length; j++)
                 {
@@ -445,7 +447,7 @@ namespace NumberSystem
 
             try
             {
-                byte[] myByte = System.Text.Encoding.ASCII.GetBytes(strInput);
+                byte[] myByte = System.Text.Encoding.GetEncoding(1252).GetBytes(strInput);
                 variable1 = Convert.ToBase64String(myByte);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }

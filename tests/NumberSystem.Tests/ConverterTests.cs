@@ -9,6 +9,7 @@ namespace NumberSystem.Tests
         {
             Assert.Equal("0100100001101001", BinaryConverter.CharacterToBinary("Hi"));
             Assert.Equal("Hi", BinaryConverter.BinaryToText("0100100001101001"));
+            Assert.Equal("café €\tA\n", BinaryConverter.BinaryToText(BinaryConverter.CharacterToBinary("café €\tA\n")));
         }
 
         [Fact]
@@ -24,6 +25,7 @@ namespace NumberSystem.Tests
         {
             Assert.Equal("Hi", HexadecimalConverter.HexStringToAscii("4869"));
             Assert.Equal("SGk=", BinaryConverter.BinaryToCharacter("Hi"));
+            Assert.Equal("Y2Fm6Q==", BinaryConverter.BinaryToCharacter("café"));
             Assert.Equal("4a6b", HexadecimalConverter.ConvertToHex("4A6B"));
         }
 
