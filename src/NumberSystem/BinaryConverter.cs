@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 namespace NumberSystem
 {
-    using System;
-    using System.Windows.Forms;
-
     public static class BinaryConverter
     {
         public static string BinaryToText(string text)
