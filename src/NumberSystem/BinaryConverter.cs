@@ -6,7 +6,7 @@ namespace NumberSystem
     {
         public static string BinaryToText(string text)
         {
-            string test = "";
+            string result = "";
             int NumberOfChars;
             int originalPosition = 0;
             string binaryByte = string.Empty;
@@ -25,431 +25,431 @@ namespace NumberSystem
                 {
                     binaryByte = text.Substring(originalPosition, 8);
                     if (binaryByte == "01000001")
-                        test = test + 'A';
+                        result = result + 'A';
                     if (binaryByte == "01000010")
-                        test = test + 'B';
+                        result = result + 'B';
                     if (binaryByte == "01000011")
-                        test = test + 'C';
+                        result = result + 'C';
                     if (binaryByte == "01000100")
-                        test = test + 'D';
+                        result = result + 'D';
                     if (binaryByte == "01000101")
-                        test = test + 'E';
+                        result = result + 'E';
                     if (binaryByte == "01000110")
-                        test = test + 'F';
+                        result = result + 'F';
                     if (binaryByte == "01000111")
-                        test = test + 'G';
+                        result = result + 'G';
                     if (binaryByte == "01001000")
-                        test = test + 'H';
+                        result = result + 'H';
                     if (binaryByte == "01001001")
-                        test = test + 'I';
+                        result = result + 'I';
                     if (binaryByte == "01001010")
-                        test = test + 'J';
+                        result = result + 'J';
                     if (binaryByte == "01001011")
-                        test = test + 'K';
+                        result = result + 'K';
                     if (binaryByte == "01001100")
-                        test = test + 'L';
+                        result = result + 'L';
                     if (binaryByte == "01001101")
-                        test = test + 'M';
+                        result = result + 'M';
                     if (binaryByte == "01001110")
-                        test = test + 'N';
+                        result = result + 'N';
                     if (binaryByte == "01001111")
-                        test = test + 'O';
+                        result = result + 'O';
                     if (binaryByte == "01010000")
-                        test = test + 'P';
+                        result = result + 'P';
                     if (binaryByte == "01010001")
-                        test = test + 'Q';
+                        result = result + 'Q';
                     if (binaryByte == "01010010")
-                        test = test + 'R';
+                        result = result + 'R';
                     if (binaryByte == "01010011")
-                        test = test + 'S';
+                        result = result + 'S';
                     if (binaryByte == "01010100")
-                        test = test + 'T';
+                        result = result + 'T';
                     if (binaryByte == "01010101")
-                        test = test + 'U';
+                        result = result + 'U';
                     if (binaryByte == "01010110")
-                        test = test + 'V';
+                        result = result + 'V';
                     if (binaryByte == "01010111")
-                        test = test + 'W';
+                        result = result + 'W';
                     if (binaryByte == "01011000")
-                        test = test + 'X';
+                        result = result + 'X';
                     if (binaryByte == "01011001")
-                        test = test + 'Y';
+                        result = result + 'Y';
                     if (binaryByte == "01011010")
-                        test = test + 'Z';
+                        result = result + 'Z';
                     if (binaryByte == "01100001")
-                        test = test + 'a';
+                        result = result + 'a';
                     if (binaryByte == "01100010")
-                        test = test + 'b';
+                        result = result + 'b';
                     if (binaryByte == "01100011")
-                        test = test + 'c';
+                        result = result + 'c';
                     if (binaryByte == "01100100")
-                        test = test + 'd';
+                        result = result + 'd';
                     if (binaryByte == "01100101")
-                        test = test + 'e';
+                        result = result + 'e';
                     if (binaryByte == "01100110")
-                        test = test + 'f';
+                        result = result + 'f';
                     if (binaryByte == "01100111")
-                        test = test + 'g';
+                        result = result + 'g';
                     if (binaryByte == "01101000")
-                        test = test + 'h';
+                        result = result + 'h';
                     if (binaryByte == "01101001")
-                        test = test + 'i';
+                        result = result + 'i';
                     if (binaryByte == "01101010")
-                        test = test + 'j';
+                        result = result + 'j';
                     if (binaryByte == "01101011")
-                        test = test + 'k';
+                        result = result + 'k';
                     if (binaryByte == "01101100")
-                        test = test + 'l';
+                        result = result + 'l';
                     if (binaryByte == "01101101")
-                        test = test + 'm';
+                        result = result + 'm';
                     if (binaryByte == "01101110")
-                        test = test + 'n';
+                        result = result + 'n';
                     if (binaryByte == "01101111")
-                        test = test + 'o';
+                        result = result + 'o';
                     if (binaryByte == "01110000")
-                        test = test + 'p';
+                        result = result + 'p';
                     if (binaryByte == "01110001")
-                        test = test + 'q';
+                        result = result + 'q';
                     if (binaryByte == "01110010")
-                        test = test + 'r';
+                        result = result + 'r';
                     if (binaryByte == "01110011")
-                        test = test + 's';
+                        result = result + 's';
                     if (binaryByte == "01110100")
-                        test = test + 't';
+                        result = result + 't';
                     if (binaryByte == "01110101")
-                        test = test + 'u';
+                        result = result + 'u';
                     if (binaryByte == "01110110")
-                        test = test + 'v';
+                        result = result + 'v';
                     if (binaryByte == "01110111")
-                        test = test + 'w';
+                        result = result + 'w';
                     if (binaryByte == "01111000")
-                        test = test + 'x';
+                        result = result + 'x';
                     if (binaryByte == "01111001")
-                        test = test + 'y';
+                        result = result + 'y';
                     if (binaryByte == "01111010")
-                        test = test + 'z';
+                        result = result + 'z';
                     if (binaryByte == "00100000")
-                        test = test + ' ';
+                        result = result + ' ';
                     if (binaryByte == "00110000")
-                        test = test + '0';
+                        result = result + '0';
                     if (binaryByte == "00110001")
-                        test = test + '1';
+                        result = result + '1';
                     if (binaryByte == "00110010")
-                        test = test + '2';
+                        result = result + '2';
                     if (binaryByte == "00110011")
-                        test = test + '3';
+                        result = result + '3';
                     if (binaryByte == "00110100")
-                        test = test + '4';
+                        result = result + '4';
                     if (binaryByte == "00110101")
-                        test = test + '5';
+                        result = result + '5';
                     if (binaryByte == "00110110")
-                        test = test + '6';
+                        result = result + '6';
                     if (binaryByte == "00110111")
-                        test = test + '7';
+                        result = result + '7';
                     if (binaryByte == "00111000")
-                        test = test + '8';
+                        result = result + '8';
                     if (binaryByte == "00111001")
-                        test = test + '9';
+                        result = result + '9';
                     if (binaryByte == "00100001")
-                        test = test + '!';
+                        result = result + '!';
                     if (binaryByte == "00100010")
-                        test = test + '"';
+                        result = result + '"';
                     if (binaryByte == "00100011")
-                        test = test + '#';
+                        result = result + '#';
                     if (binaryByte == "00100100")
-                        test = test + '$';
+                        result = result + '$';
                     if (binaryByte == "00100101")
-                        test = test + '%';
+                        result = result + '%';
                     if (binaryByte == "00100110")
-                        test = test + '&';
+                        result = result + '&';
                     if (binaryByte == "00100111")
-                        test = test + '\'';
+                        result = result + '\'';
                     if (binaryByte == "00101000")
-                        test = test + '(';
+                        result = result + '(';
                     if (binaryByte == "00101001")
-                        test = test + ')';
+                        result = result + ')';
                     if (binaryByte == "00101010")
-                        test = test + '*';
+                        result = result + '*';
                     if (binaryByte == "00101011")
-                        test = test + '+';
+                        result = result + '+';
                     if (binaryByte == "00101100")
-                        test = test + ',';
+                        result = result + ',';
                     if (binaryByte == "00101101")
-                        test = test + '-';
+                        result = result + '-';
                     if (binaryByte == "00101110")
-                        test = test + '.';
+                        result = result + '.';
                     if (binaryByte == "00101111")
-                        test = test + '/';
+                        result = result + '/';
                     if (binaryByte == "00111010")
-                        test = test + ':';
+                        result = result + ':';
                     if (binaryByte == "00111011")
-                        test = test + ';';
+                        result = result + ';';
                     if (binaryByte == "00111100")
-                        test = test + '<';
+                        result = result + '<';
                     if (binaryByte == "00111101")
-                        test = test + '=';
+                        result = result + '=';
                     if (binaryByte == "00111110")
-                        test = test + '>';
+                        result = result + '>';
                     if (binaryByte == "00111111")
-                        test = test + '?';
+                        result = result + '?';
                     if (binaryByte == "01000000")
-                        test = test + '@';
+                        result = result + '@';
                     if (binaryByte == "01011011")
-                        test = test + '[';
+                        result = result + '[';
                     if (binaryByte == "01011100")
-                        test = test + '\\';
+                        result = result + '\\';
                     if (binaryByte == "01011101")
-                        test = test + ']';
+                        result = result + ']';
                     if (binaryByte == "01011110")
-                        test = test + '^';
+                        result = result + '^';
                     if (binaryByte == "01011111")
-                        test = test + '_';
+                        result = result + '_';
                     if (binaryByte == "01100000")
-                        test = test + '`';
+                        result = result + '`';
                     if (binaryByte == "01111011")
-                        test = test + '{';
+                        result = result + '{';
                     if (binaryByte == "01111100")
-                        test = test + '|';
+                        result = result + '|';
                     if (binaryByte == "01111101")
-                        test = test + '}';
+                        result = result + '}';
                     if (binaryByte == "01111110")
-                        test = test + '~';
+                        result = result + '~';
                     if (binaryByte == "10000000")
-                        test = test + '€';
+                        result = result + '€';
                     if (binaryByte == "10100001")
-                        test = test + '¡';
+                        result = result + '¡';
                     if (binaryByte == "10100010")
-                        test = test + '¢';
+                        result = result + '¢';
                     if (binaryByte == "10100011")
-                        test = test + '£';
+                        result = result + '£';
                     if (binaryByte == "10100100")
-                        test = test + '¤';
+                        result = result + '¤';
                     if (binaryByte == "10100101")
-                        test = test + '¥';
+                        result = result + '¥';
                     if (binaryByte == "10100110")
-                        test = test + '¦';
+                        result = result + '¦';
                     if (binaryByte == "10100111")
-                        test = test + '§';
+                        result = result + '§';
                     if (binaryByte == "10101000")
-                        test = test + '¨';
+                        result = result + '¨';
                     if (binaryByte == "10101001")
-                        test = test + '©';
+                        result = result + '©';
                     if (binaryByte == "10101010")
-                        test = test + 'ª';
+                        result = result + 'ª';
                     if (binaryByte == "10101011")
-                        test = test + '«';
+                        result = result + '«';
                     if (binaryByte == "10101100")
-                        test = test + '¬';
+                        result = result + '¬';
                     if (binaryByte == "10101101")
-                        test = test + '\u00AD';
+                        result = result + '\u00AD';
                     if (binaryByte == "10101110")
-                        test = test + '®';
+                        result = result + '®';
                     if (binaryByte == "10101111")
-                        test = test + '¯';
+                        result = result + '¯';
                     if (binaryByte == "10110000")
-                        test = test + '°';
+                        result = result + '°';
                     if (binaryByte == "10110001")
-                        test = test + '±';
+                        result = result + '±';
                     if (binaryByte == "10110010")
-                        test = test + '²';
+                        result = result + '²';
                     if (binaryByte == "10110011")
-                        test = test + '³';
+                        result = result + '³';
                     if (binaryByte == "10110100")
-                        test = test + '´';
+                        result = result + '´';
                     if (binaryByte == "10110101")
-                        test = test + 'µ';
+                        result = result + 'µ';
                     if (binaryByte == "10110110")
-                        test = test + '¶';
+                        result = result + '¶';
                     if (binaryByte == "10110111")
-                        test = test + '·';
+                        result = result + '·';
                     if (binaryByte == "10111000")
-                        test = test + '¸';
+                        result = result + '¸';
                     if (binaryByte == "10111001")
-                        test = test + '¹';
+                        result = result + '¹';
                     if (binaryByte == "10111010")
-                        test = test + 'º';
+                        result = result + 'º';
                     if (binaryByte == "10111011")
-                        test = test + '»';
+                        result = result + '»';
                     if (binaryByte == "10111100")
-                        test = test + '¼';
+                        result = result + '¼';
                     if (binaryByte == "10111101")
-                        test = test + '½';
+                        result = result + '½';
                     if (binaryByte == "10111110")
-                        test = test + '¾';
+                        result = result + '¾';
                     if (binaryByte == "10111111")
-                        test = test + '¿';
+                        result = result + '¿';
                     if (binaryByte == "11000000")
-                        test = test + 'À';
+                        result = result + 'À';
                     if (binaryByte == "11000001")
-                        test = test + 'Á';
+                        result = result + 'Á';
                     if (binaryByte == "11000010")
-                        test = test + 'Â';
+                        result = result + 'Â';
                     if (binaryByte == "11000011")
-                        test = test + 'Ã';
+                        result = result + 'Ã';
                     if (binaryByte == "11000100")
-                        test = test + 'Ä';
+                        result = result + 'Ä';
                     if (binaryByte == "11000101")
-                        test = test + 'Å';
+                        result = result + 'Å';
                     if (binaryByte == "11000110")
-                        test = test + 'Æ';
+                        result = result + 'Æ';
                     if (binaryByte == "11000111")
-                        test = test + 'Ç';
+                        result = result + 'Ç';
                     if (binaryByte == "11001000")
-                        test = test + 'È';
+                        result = result + 'È';
                     if (binaryByte == "11001001")
-                        test = test + 'É';
+                        result = result + 'É';
                     if (binaryByte == "11001010")
-                        test = test + 'Ê';
+                        result = result + 'Ê';
                     if (binaryByte == "11001011")
-                        test = test + 'Ë';
+                        result = result + 'Ë';
                     if (binaryByte == "11001100")
-                        test = test + 'Ì';
+                        result = result + 'Ì';
                     if (binaryByte == "11001101")
-                        test = test + 'Í';
+                        result = result + 'Í';
                     if (binaryByte == "11001110")
-                        test = test + 'Î';
+                        result = result + 'Î';
                     if (binaryByte == "11001111")
-                        test = test + 'Ï';
+                        result = result + 'Ï';
                     if (binaryByte == "11010000")
-                        test = test + 'Ð';
+                        result = result + 'Ð';
                     if (binaryByte == "11010001")
-                        test = test + 'Ñ';
+                        result = result + 'Ñ';
                     if (binaryByte == "11010010")
-                        test = test + 'Ò';
+                        result = result + 'Ò';
                     if (binaryByte == "11010011")
-                        test = test + 'Ó';
+                        result = result + 'Ó';
                     if (binaryByte == "11010100")
-                        test = test + 'Ô';
+                        result = result + 'Ô';
                     if (binaryByte == "11010101")
-                        test = test + 'Õ';
+                        result = result + 'Õ';
                     if (binaryByte == "11010110")
-                        test = test + 'Ö';
+                        result = result + 'Ö';
                     if (binaryByte == "11010111")
-                        test = test + '×';
+                        result = result + '×';
                     if (binaryByte == "11011000")
-                        test = test + 'Ø';
+                        result = result + 'Ø';
                     if (binaryByte == "11011001")
-                        test = test + 'Ù';
+                        result = result + 'Ù';
                     if (binaryByte == "11011010")
-                        test = test + 'Ú';
+                        result = result + 'Ú';
                     if (binaryByte == "11011011")
-                        test = test + 'Û';
+                        result = result + 'Û';
                     if (binaryByte == "11011100")
-                        test = test + 'Ü';
+                        result = result + 'Ü';
                     if (binaryByte == "11011101")
-                        test = test + 'Ý';
+                        result = result + 'Ý';
                     if (binaryByte == "11011110")
-                        test = test + 'Þ';
+                        result = result + 'Þ';
                     if (binaryByte == "11011111")
-                        test = test + 'ß';
+                        result = result + 'ß';
                     if (binaryByte == "11100000")
-                        test = test + 'à';
+                        result = result + 'à';
                     if (binaryByte == "11100001")
-                        test = test + 'á';
+                        result = result + 'á';
                     if (binaryByte == "11100010")
-                        test = test + 'â';
+                        result = result + 'â';
                     if (binaryByte == "11100011")
-                        test = test + 'ã';
+                        result = result + 'ã';
                     if (binaryByte == "11100100")
-                        test = test + 'ä';
+                        result = result + 'ä';
                     if (binaryByte == "11100101")
-                        test = test + 'å';
+                        result = result + 'å';
                     if (binaryByte == "11100110")
-                        test = test + 'æ';
+                        result = result + 'æ';
                     if (binaryByte == "11100111")
-                        test = test + 'ç';
+                        result = result + 'ç';
                     if (binaryByte == "11101000")
-                        test = test + 'è';
+                        result = result + 'è';
                     if (binaryByte == "11101001")
-                        test = test + 'é';
+                        result = result + 'é';
                     if (binaryByte == "11101010")
-                        test = test + 'ê';
+                        result = result + 'ê';
                     if (binaryByte == "11101011")
-                        test = test + 'ë';
+                        result = result + 'ë';
                     if (binaryByte == "11101100")
-                        test = test + 'ì';
+                        result = result + 'ì';
                     if (binaryByte == "11101101")
-                        test = test + 'í';
+                        result = result + 'í';
                     if (binaryByte == "11101110")
-                        test = test + 'î';
+                        result = result + 'î';
                     if (binaryByte == "11101111")
-                        test = test + 'ï';
+                        result = result + 'ï';
                     if (binaryByte == "11110000")
-                        test = test + 'ð';
+                        result = result + 'ð';
                     if (binaryByte == "11110001")
-                        test = test + 'ñ';
+                        result = result + 'ñ';
                     if (binaryByte == "11110010")
-                        test = test + 'ò';
+                        result = result + 'ò';
                     if (binaryByte == "11110011")
-                        test = test + 'ó';
+                        result = result + 'ó';
                     if (binaryByte == "11110100")
-                        test = test + 'ô';
+                        result = result + 'ô';
                     if (binaryByte == "11110101")
-                        test = test + 'õ';
+                        result = result + 'õ';
                     if (binaryByte == "11110110")
-                        test = test + 'ö';
+                        result = result + 'ö';
                     if (binaryByte == "11110111")
-                        test = test + '÷';
+                        result = result + '÷';
                     if (binaryByte == "11111000")
-                        test = test + 'ø';
+                        result = result + 'ø';
                     if (binaryByte == "11111001")
-                        test = test + 'ù';
+                        result = result + 'ù';
                     if (binaryByte == "11111010")
-                        test = test + 'ú';
+                        result = result + 'ú';
                     if (binaryByte == "11111011")
-                        test = test + 'û';
+                        result = result + 'û';
                     if (binaryByte == "11111100")
-                        test = test + 'ü';
+                        result = result + 'ü';
                     if (binaryByte == "11111101")
-                        test = test + 'ý';
+                        result = result + 'ý';
                     if (binaryByte == "11111110")
-                        test = test + 'þ';
+                        result = result + 'þ';
                     if (binaryByte == "11111111")
-                        test = test + 'ÿ';
-                    if (test.Length == j)
-                        test = test + System.Text.Encoding.GetEncoding(1252).GetString(new byte[] { Convert.ToByte(binaryByte, 2) });
+                        result = result + 'ÿ';
+                    if (result.Length == j)
+                        result = result + System.Text.Encoding.GetEncoding(1252).GetString(new byte[] { Convert.ToByte(binaryByte, 2) });
 
                     originalPosition += 8;
                 }
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
-            return test;
+            return result;
         }
 
         public static string CharacterToBinary(string s)
         {
-            string variable1 = string.Empty;
+            string binaryString = string.Empty;
 
             try
             {
-                byte[] myByte = System.Text.Encoding.GetEncoding(1252).GetBytes(s);
+                byte[] bytes = System.Text.Encoding.GetEncoding(1252).GetBytes(s);
 
-                for (int j = 0; j < myByte.Length; j++)
+                for (int j = 0; j < bytes.Length; j++)
                 {
                     for (int i = 0; i < 8; i++)
                     {
-                        variable1 += (myByte[j] & 128) > 0 ? "1" : "0";
-                        myByte[j] <<= 1;
+                        binaryString += (bytes[j] & 128) > 0 ? "1" : "0";
+                        bytes[j] <<= 1;
                     }
                 }
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
-            return variable1;
+            return binaryString;
         }
         public static string BinaryToCharacter(string strInput)
         {
-            string variable1 = string.Empty;
+            string base64String = string.Empty;
 
             try
             {
-                byte[] myByte = System.Text.Encoding.GetEncoding(1252).GetBytes(strInput);
-                variable1 = Convert.ToBase64String(myByte);
+                byte[] bytes = System.Text.Encoding.GetEncoding(1252).GetBytes(strInput);
+                base64String = Convert.ToBase64String(bytes);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
-            return variable1;
+            return base64String;
         }
     }
 }
