@@ -48,8 +48,8 @@ namespace NumberSystem
 
             try
             {
-                Int64 stringvalue = Convert.ToInt64(textString, 16);
-                newString = Convert.ToString(stringvalue, 10);
+                Int64 decimalValue = Convert.ToInt64(textString, 16);
+                newString = Convert.ToString(decimalValue, 10);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }

@@ -6,19 +6,19 @@ namespace NumberSystem
     {
         public static string DecimalToOctal(long OctalNumber)
         {
-            long binNumber = 0, m = 1;
+            long decimalNumber = 0, m = 1;
             try
             {
                 while (OctalNumber > 0)
                 {
-                    binNumber = binNumber + (OctalNumber % 10) * m;
+                    decimalNumber = decimalNumber + (OctalNumber % 10) * m;
                     OctalNumber = OctalNumber / 10;
                     m = m * 8;
                 }
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
-            return binNumber.ToString();
+            return decimalNumber.ToString();
         }
         
  

@@ -19,18 +19,18 @@ namespace NumberSystem
         }
         public static string OctalToDecimal(long OctalNumber)
         {
-            long binNumber = 0, m = 1;
+            long decimalNumber = 0, m = 1;
 
             string result = string.Empty;
             try
             {
                 while (OctalNumber > 0)
                 {
-                    binNumber = binNumber + (OctalNumber % 10) * m;
+                    decimalNumber = decimalNumber + (OctalNumber % 10) * m;
                     OctalNumber = OctalNumber / 10;
                     m = m * 8;
                 }
-                result = Convert.ToString(binNumber);
+                result = Convert.ToString(decimalNumber);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
@@ -39,16 +39,16 @@ namespace NumberSystem
 
         public static string OctalToDecimalSimple(long octalString)
         {
-            long hexString = 0;
+            long decimalNumber = 0;
 
             try
             {
-                hexString = Convert.ToInt64(octalString.ToString(), 8);
+                decimalNumber = Convert.ToInt64(octalString.ToString(), 8);
             }
 
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
             catch { }
-            return Convert.ToString(hexString, 10);
+            return Convert.ToString(decimalNumber, 10);
         }
     }
 }
