@@ -20,11 +20,9 @@ namespace NumberSystem
                     textString = textString.Substring(2, textString.Length - 2);
                 }
 
-                string pletter = stringValue;
-                foreach (char c in pletter)
+                foreach (char c in stringValue)
                 {
-                    int i = c;
-                    newString += String.Format("{0:x2}", Convert.ToUInt32(i.ToString()));
+                    newString += String.Format("{0:x2}", Convert.ToUInt32(c));
                 }
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
@@ -62,7 +60,7 @@ namespace NumberSystem
             {
                 for (int i = 0; i <= hexString.Length - 2; i += 2)
                 {
-                    sb.Append(Convert.ToString(Convert.ToChar(Int32.Parse(hexString.Substring(i, 2), System.Globalization.NumberStyles.HexNumber))));
+                    sb.Append(Convert.ToChar(Int32.Parse(hexString.Substring(i, 2), NumberStyles.HexNumber)));
                 }
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
@@ -74,7 +72,7 @@ namespace NumberSystem
             string strValue = string.Empty;
             try
             {
-                Int64 intValue = Int64.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
+                Int64 intValue = Int64.Parse(hexValue, NumberStyles.HexNumber);
                 strValue = Convert.ToString(intValue);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
