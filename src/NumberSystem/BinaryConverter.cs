@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 namespace NumberSystem
 {
@@ -407,7 +408,7 @@ namespace NumberSystem
                     if (binaryByte == "11111111")
                         result = result + 'ÿ';
                     if (result.Length == j)
-                        result = result + System.Text.Encoding.GetEncoding(1252).GetString(new byte[] { Convert.ToByte(binaryByte, 2) });
+                        result = result + Encoding.GetEncoding(1252).GetString(new byte[] { Convert.ToByte(binaryByte, 2) });
 
                     originalPosition += 8;
                 }
@@ -423,7 +424,7 @@ namespace NumberSystem
 
             try
             {
-                byte[] bytes = System.Text.Encoding.GetEncoding(1252).GetBytes(s);
+                byte[] bytes = Encoding.GetEncoding(1252).GetBytes(s);
 
                 for (int j = 0; j < bytes.Length; j++)
                 {
@@ -444,7 +445,7 @@ namespace NumberSystem
 
             try
             {
-                byte[] bytes = System.Text.Encoding.GetEncoding(1252).GetBytes(strInput);
+                byte[] bytes = Encoding.GetEncoding(1252).GetBytes(strInput);
                 base64String = Convert.ToBase64String(bytes);
             }
             catch (FormatException ex) { MessageBox.Show(ex.Message.ToString()); }
